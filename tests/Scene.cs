@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using LuaInterface;
 using UnityEngine;
 using Xunit;
@@ -13,6 +15,22 @@ static class Scene
 		LuaState L = new LuaState();
 		LuaBinder.Bind(L);
 		return L;
+	}
+
+	// The host's scene for GameMgr, with Main.lua in a fresh StreamingAssets folder; runs the first frame.
+	public static GameMgr Game(string mainLua)
+	{
+		EngineLoop.Reset();
+		string root = Path.Combine(Path.GetTempPath(), "lua-game-test-" + Guid.NewGuid().ToString("N"));
+		Application.streamingAssetsPath = Path.Combine(root, "StreamingAssets");
+		Application.persistentDataPath = Path.Combine(root, "Persistent");
+		Directory.CreateDirectory(Path.Combine(Application.streamingAssetsPath, "Lua"));
+		File.WriteAllText(Path.Combine(Application.streamingAssetsPath, "Lua", "Main.lua"), mainLua);
+		GameObject manager = new GameObject("GameMgr");
+		manager.AddComponent<GcMgr>();
+		GameMgr game = manager.AddComponent<GameMgr>();
+		EngineLoop.RunFrame();
+		return game;
 	}
 
 	public static T Add<T>(string name, bool active = true) where T : Component

@@ -85,6 +85,7 @@ return wrap, newclass, setmetatable({}, {__mode = 'v'})
 		public LuaState()
 		{
 			lua = new Lua();
+			lua.Encoding = System.Text.Encoding.UTF8;
 			states[lua.Handle] = this;
 			lua.PushCFunction(Keep(Print));
 			lua.SetGlobal("print");
@@ -116,7 +117,9 @@ return wrap, newclass, setmetatable({}, {__mode = 'v'})
 		{
 			LuaState state;
 			if (states.TryGetValue(L, out state)) return state.lua;
-			return Lua.FromIntPtr(L);
+			Lua thread = Lua.FromIntPtr(L);
+			thread.Encoding = System.Text.Encoding.UTF8;
+			return thread;
 		}
 
 		KeraLua.LuaFunction Keep(LuaCSFunction fn)
