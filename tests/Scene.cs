@@ -40,8 +40,9 @@ static class Scene
 		return go.AddComponent<T>();
 	}
 
-	// A scroller as a scene holds it: a 300 x 300 ScrollRect with a content child.
-	public static EnhancedUI.EnhancedScroller.EnhancedScroller Scroller(string name)
+	// A scroller as a scene holds it: a 300 x 300 ScrollRect with a content child, and a ScrollerCtrl
+	// feeding it with the prefab when one is given.
+	public static EnhancedUI.EnhancedScroller.EnhancedScroller Scroller(string name, EnhancedUI.EnhancedScroller.EnhancedScrollerCellView prefab = null)
 	{
 		GameObject go = new GameObject(name);
 		go.SetActive(false);
@@ -49,6 +50,12 @@ static class Scene
 		go.AddComponent<UnityEngine.UI.ScrollRect>().content = new GameObject("Content").transform;
 		go.GetComponent<UnityEngine.UI.ScrollRect>().content.SetParent(go.transform);
 		EnhancedUI.EnhancedScroller.EnhancedScroller scroller = go.AddComponent<EnhancedUI.EnhancedScroller.EnhancedScroller>();
+		if (prefab != null)
+		{
+			EnhancedUI.EnhancedScroller.ScrollerCtrl ctrl = go.AddComponent<EnhancedUI.EnhancedScroller.ScrollerCtrl>();
+			ctrl.scroller = scroller;
+			ctrl.cellPrefab = prefab;
+		}
 		go.SetActive(true);
 		return scroller;
 	}
