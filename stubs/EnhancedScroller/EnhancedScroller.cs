@@ -510,7 +510,7 @@ namespace EnhancedUI.EnhancedScroller
 
 		public void Snap()
 		{
-			if (!snapping || NumberOfCells == 0)
+			if (!snapping || NumberOfCells == 0 || (dragging && !snapWhileDragging))
 			{
 				return;
 			}

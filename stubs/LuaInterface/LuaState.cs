@@ -341,8 +341,9 @@ return wrap, newclass, setmetatable({}, {__mode = 'v'})
 		public void Dispose()
 		{
 			if (lua == null) return;
+			IntPtr handle = lua.Handle;
 			lua.Close();
-			states.Remove(lua.Handle);
+			states.Remove(handle);
 			lua = null;
 			objects.Clear();
 			slotOf.Clear();

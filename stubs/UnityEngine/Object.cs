@@ -245,11 +245,6 @@ namespace UnityEngine
 			if (newParent != null) newParent.children.Add((RectTransform)this);
 		}
 
-		public int GetSiblingIndex()
-		{
-			return parentTransform == null ? 0 : parentTransform.children.IndexOf((RectTransform)this);
-		}
-
 		public void SetSiblingIndex(int index)
 		{
 			if (parentTransform == null) return;
@@ -345,11 +340,6 @@ namespace UnityEngine
 		public void StopCoroutine(Coroutine routine)
 		{
 			coroutines.Remove(routine);
-		}
-
-		public void StopAllCoroutines()
-		{
-			coroutines.Clear();
 		}
 	}
 }
