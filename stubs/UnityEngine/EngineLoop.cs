@@ -65,7 +65,18 @@ namespace UnityEngine
 				if (c.waitingFor is AsyncOperation && !((AsyncOperation)c.waitingFor).isDone) return;
 				c.waitingFor = null;
 				IEnumerator top = c.stack.Peek();
-				if (!top.MoveNext())
+				bool more;
+				try
+				{
+					more = top.MoveNext();
+				}
+				catch (Exception e)
+				{
+					// As in Unity, an exception ends the coroutine and is logged.
+					Debug.LogError(e);
+					break;
+				}
+				if (!more)
 				{
 					c.stack.Pop();
 					continue;
