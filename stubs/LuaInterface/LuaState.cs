@@ -64,7 +64,7 @@ return wrap, newclass, setmetatable({}, {__mode = 'v'})
 ";
 
 		static readonly Dictionary<IntPtr, LuaState> states = new Dictionary<IntPtr, LuaState>();
-		static readonly IntPtr Mark = new IntPtr(0x70A1);
+		internal static readonly IntPtr Mark = new IntPtr(0x70A1);
 		const int Magic = 0x7A11;
 
 		internal Lua lua;
@@ -96,9 +96,10 @@ return wrap, newclass, setmetatable({}, {__mode = 'v'})
 			uboxRef = lua.Ref(LuaRegistry.Index);
 			newClassRef = lua.Ref(LuaRegistry.Index);
 			wrapRef = lua.Ref(LuaRegistry.Index);
-			plainMeta = NewMeta("object", null);
-			enumMeta = NewMeta("enum", typeof(Enum));
-			arrayMeta = NewMeta("array", null);
+			plainMeta = NewMeta("object");
+			enumMeta = NewMeta("enum");
+			arrayMeta = NewMeta("array");
+			SetMetaFunction(enumMeta, "__eq", EnumEquals);
 			SetMetaFunction(arrayMeta, "__index", ArrayIndex);
 			SetMetaFunction(arrayMeta, "__newindex", ArrayNewIndex);
 			SetMetaFunction(arrayMeta, "__len", ArrayLength);
@@ -137,14 +138,13 @@ return wrap, newclass, setmetatable({}, {__mode = 'v'})
 			lua.Call(1, 1);
 		}
 
-		int NewMeta(string name, Type type)
+		int NewMeta(string name)
 		{
 			lua.RawGetInteger(LuaRegistry.Index, newClassRef);
 			lua.PushString(name);
 			lua.Call(1, 1);
 			int meta = lua.Ref(LuaRegistry.Index);
 			SetMetaFunction(meta, "__tostring", ToLua.op_ToString);
-			if (type == typeof(Enum)) SetMetaFunction(meta, "__eq", EnumEquals);
 			return meta;
 		}
 
@@ -191,13 +191,10 @@ return wrap, newclass, setmetatable({}, {__mode = 'v'})
 
 		public void BeginClass(Type t, Type baseType, string name = null)
 		{
+			int meta = NewMeta(t.FullName.Replace('+', '.'));
 			PushCurrentTable();
 			lua.PushString(name ?? t.Name);
-			lua.RawGetInteger(LuaRegistry.Index, newClassRef);
-			lua.PushString(t.FullName.Replace('+', '.'));
-			lua.Call(1, 1);
-			lua.PushCopy(-1);
-			int meta = lua.Ref(LuaRegistry.Index);
+			lua.RawGetInteger(LuaRegistry.Index, meta);
 			lua.RawSet(-3);
 			lua.Pop(1);
 			classes[t] = meta;
@@ -216,7 +213,6 @@ return wrap, newclass, setmetatable({}, {__mode = 'v'})
 				}
 			}
 			tables.Push(meta);
-			SetMetaFunction(meta, "__tostring", ToLua.op_ToString);
 		}
 
 		public void EndClass()

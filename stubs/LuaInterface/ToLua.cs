@@ -26,9 +26,9 @@ namespace LuaInterface
 
 		public static object CheckObject(IntPtr L, int pos, Type type)
 		{
-			object o;
 			if (LuaState.Api(L).IsNil(pos)) return null;
-			if (LuaState.Get(L).TryGetObject(LuaState.Api(L), pos, out o) && o != null && type.IsInstanceOfType(o)) return o;
+			object o = ToObject(L, pos);
+			if (type.IsInstanceOfType(o)) return o;
 			throw Expected(L, pos, type);
 		}
 
@@ -232,9 +232,10 @@ namespace LuaInterface
 		static int Ref(IntPtr L, int pos)
 		{
 			Lua api = LuaState.Api(L);
+			LuaState state = LuaState.Get(L);
 			api.PushCopy(pos);
-			if (api.Handle != LuaState.Get(L).L) api.XMove(LuaState.Get(L).lua, 1);
-			return LuaState.Get(L).lua.Ref(LuaRegistry.Index);
+			if (api.Handle != state.L) api.XMove(state.lua, 1);
+			return state.lua.Ref(LuaRegistry.Index);
 		}
 
 		static T MakeDelegate<T>(LuaFunction f) where T : Delegate
@@ -293,7 +294,7 @@ namespace LuaInterface
 		public static int luaL_throw(IntPtr L, string msg)
 		{
 			Lua api = LuaState.Api(L);
-			api.PushLightUserData(new IntPtr(0x70A1));
+			api.PushLightUserData(LuaState.Mark);
 			api.PushString(msg);
 			return 2;
 		}
