@@ -33,6 +33,12 @@ public static class LuaBinder
 		L.EndModule();
 		L.BeginModule("DanielSnap");
 		DanielSnap_SimpleScrollSnapWrap.Register(L);
+		L.BeginModule("SimpleScrollSnap");
+		DanielSnap_SimpleScrollSnap_MovementTypeWrap.Register(L);
+		DanielSnap_SimpleScrollSnap_MovementAxisWrap.Register(L);
+		DanielSnap_SimpleScrollSnap_SizeControlWrap.Register(L);
+		DanielSnap_SimpleScrollSnap_SnapTargetWrap.Register(L);
+		L.EndModule();
 		L.EndModule();
 		L.BeginModule("UnityEngine");
 		UnityEngine_GameObjectWrap.Register(L);

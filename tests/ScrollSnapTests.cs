@@ -70,10 +70,11 @@ public class ScrollSnapTests
 	public void AddRemoveAndClear()
 	{
 		LuaState L = Scene.Bound();
-		Snap(L);
+		SimpleScrollSnap snap = Snap(L);
 		object[] r = Lua(L, "snap:GoToPanel(1) local added = snap:Add(UnityEngine.GameObject.New('Extra'), 0) " +
 			"return tostring(added), snap.NumberOfPanels, snap.CurrentPanel, snap.TargetPanel, snap.Panels[0] == added");
 		Assert.Equal(new object[] { "Extra(Clone) (UnityEngine.GameObject)", 4L, 1L, 2L, true }, r);
+		Assert.Equal(new[] { false, true, false }, System.Array.ConvertAll(snap.Toggles, t => t.isOn));
 		Assert.Equal(new object[] { 2L, 0L }, Lua(L, "snap:Remove(0) snap:RemoveFromFront() return snap.NumberOfPanels, snap.CurrentPanel"));
 		Assert.Equal(0L, Lua(L, "snap:Clear() return snap.NumberOfPanels")[0]);
 		Assert.Contains("outside", Scene.Error(L, "snap:Remove(0)"));
@@ -102,10 +103,28 @@ public class ScrollSnapTests
 		SimpleScrollSnap snap = Snap(L);
 		Lua(L, "snap:AddVelocity({x = -1500, y = 0})");
 		Assert.Equal(1L, Lua(L, "return snap.TargetPanel")[0]);
-		snap.movementType = SimpleScrollSnap.MovementType.Free;
+		Assert.Equal("Free", Lua(L, "snap.movementType = DanielSnap.SimpleScrollSnap.MovementType.Free return tostring(snap.movementType)")[0]);
 		Lua(L, "snap:AddVelocity({x = -3000, y = 0})");
 		Scene.Frames(300);
 		Assert.Equal(2L, Lua(L, "return snap.CurrentPanel")[0]);
 		Assert.Equal(-1000f, snap.Content.anchoredPosition.x);
+		Lua(L, "snap:GoToPanel(0) snap:AddVelocity({x = 0, y = 400})");
+		Scene.Frames(120);
+		Assert.Equal(0L, Lua(L, "return snap.CurrentPanel")[0]);
+	}
+
+	[Fact]
+	public void CullingShowsThePanelsInViewWhileMovingAndDragging()
+	{
+		LuaState L = Scene.Bound();
+		SimpleScrollSnap snap = Snap(L);
+		Lua(L, "snap.useOcclusionCulling = true snap:GoToPanel(1)");
+		for (int i = 0; i < 60; i++)
+		{
+			Scene.Frames(1);
+			Assert.Contains(snap.Panels, p => p.activeSelf);
+		}
+		Lua(L, "local e = UnityEngine.EventSystems.PointerEventData.New(nil) e.position = {x = 400, y = 0} snap:OnBeginDrag(e) e.position = {x = 0, y = 0} snap:OnDrag(e)");
+		Assert.Equal(new[] { false, false, true }, System.Array.ConvertAll(snap.Panels, p => p.activeSelf));
 	}
 }

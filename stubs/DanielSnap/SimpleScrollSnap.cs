@@ -106,7 +106,9 @@ namespace DanielSnap
 				float step = panelSize * (1f + automaticLayoutSpacing);
 				for (int i = 0; i < Panels.Length; i++)
 				{
-					Panels[i].transform.anchoredPosition = Horizontal ? new Vector2(i * step, 0f) : new Vector2(0f, -i * step);
+					RectTransform panel = Panels[i].transform;
+					panel.anchoredPosition = Horizontal ? new Vector2(i * step, 0f) : new Vector2(0f, -i * step);
+					panel.sizeDelta = Horizontal ? new Vector2(panelSize, panel.sizeDelta.y) : new Vector2(panel.sizeDelta.x, panelSize);
 				}
 			}
 		}
@@ -313,6 +315,7 @@ namespace DanielSnap
 				ContentPosition = -PanelPosition(CurrentPanel);
 				NearestPanel = CurrentPanel;
 			}
+			UpdateToggles(CurrentPanel);
 			Cull();
 		}
 
@@ -353,6 +356,7 @@ namespace DanielSnap
 		{
 			ContentPosition = dragStartContent + DragDistance(eventData);
 			NearestPanel = Nearest();
+			Cull();
 		}
 
 		public void OnEndDrag(PointerEventData eventData)
@@ -387,6 +391,10 @@ namespace DanielSnap
 		public void AddVelocity(Vector2 velocity)
 		{
 			float along = Horizontal ? velocity.x : -velocity.y;
+			if (along == 0f)
+			{
+				return;
+			}
 			if (movementType == MovementType.Free)
 			{
 				selected = false;
