@@ -15,6 +15,7 @@ public static class LuaBinder
 		L.BeginModule("EnhancedUI");
 		L.BeginModule("EnhancedScroller");
 		EnhancedUI_EnhancedScroller_EnhancedScrollerWrap.Register(L);
+		EnhancedUI_EnhancedScroller_EnhancedScrollerCellViewWrap.Register(L);
 		EnhancedUI_EnhancedScroller_ScrollerCellViewWrap.Register(L);
 		EnhancedUI_EnhancedScroller_ScrollerCtrlWrap.Register(L);
 		EnhancedUI_EnhancedScroller_TweenWrap.Register(L);

@@ -40,6 +40,12 @@ namespace EnhancedUI.EnhancedScroller
 			}
 		}
 
+		// Lua closes when the application quits, before the scene's objects are destroyed.
+		void OnApplicationQuit()
+		{
+			luaOnDestroyFn = null;
+		}
+
 		void OnDestroy()
 		{
 			if (luaOnDestroyFn != null)

@@ -9,10 +9,19 @@ namespace UnityEngine.UI.Extensions
 	/// </summary>
 	public class TFTLine : MaskableGraphic
 	{
-		public RectTransform nodeTf;
-
 		float width = 2f;
 		Vector2[] nodes = new Vector2[0];
+		RectTransform nodeParent;
+
+		public RectTransform nodeTf
+		{
+			get { return nodeParent; }
+			set
+			{
+				nodeParent = value;
+				PlaceNodes();
+			}
+		}
 
 		public float lineWidth
 		{
@@ -30,14 +39,19 @@ namespace UnityEngine.UI.Extensions
 			set
 			{
 				nodes = value ?? new Vector2[0];
-				if (nodeTf != null)
-				{
-					for (int i = 0; i < nodes.Length && i < nodeTf.childCount; i++)
-					{
-						((RectTransform)nodeTf.GetChild(i)).anchoredPosition = nodes[i];
-					}
-				}
+				PlaceNodes();
 				SetVerticesDirty();
+			}
+		}
+
+		void PlaceNodes()
+		{
+			if (nodeTf != null)
+			{
+				for (int i = 0; i < nodes.Length && i < nodeTf.childCount; i++)
+				{
+					((RectTransform)nodeTf.GetChild(i)).anchoredPosition = nodes[i];
+				}
 			}
 		}
 

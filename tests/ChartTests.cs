@@ -45,6 +45,8 @@ public class ChartTests
 		Near(new Vector2(12f, 0f), mesh[4]);
 		Assert.Equal(line.nodeTf.GetChild(1), L.DoString("return line:GetNode(1)")[0]);
 		Assert.Contains("outside the 3 nodes", Scene.Error(L, "line:GetNode(3)"));
+		L.DoString("local markers = line.nodeTf line.nodeTf = nil line.nodePosArr = {{x = -50, y = 20}, {x = -50, y = -30}} line.nodeTf = markers");
+		Assert.Equal(new Vector2(-50f, -30f), ((RectTransform)line.nodeTf.GetChild(1)).anchoredPosition);
 	}
 
 	static TFTRadarChart Chart(LuaState L, string settings)

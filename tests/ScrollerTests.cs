@@ -34,8 +34,10 @@ public class ScrollerTests
 		LuaState L = Scene.Bound();
 		Fed(L);
 		Assert.Equal("0-2 700 0,1,2 3", Lua(L, "s:ReloadData() return shown() .. ' ' .. n(s.ScrollSize) .. ' ' .. table.concat(requested, ',') .. ' ' .. created"));
-		Assert.Equal("3-6 3,4,5,6 4 3", Lua(L, "reused = 0 s.cellViewReused = function() reused = reused + 1 end requested = {} " +
+		Assert.Equal("3-6 3,4,5,6 4 3", Lua(L, "reused, seen = 0, {} s.cellViewReused = function() reused = reused + 1 end requested = {} " +
+			"s.cellViewVisibilityChanged = function(cell) seen[#seen + 1] = cell.dataIndex .. tostring(cell.active) end " +
 			"s.ScrollPosition = 350 return shown() .. ' ' .. table.concat(requested, ',') .. ' ' .. created .. ' ' .. reused"));
+		Assert.Equal("0false,1false,2false,3true,4true,5true,6true", Lua(L, "return table.concat(seen, ',')"));
 		Assert.Equal("3,4,5,6", Lua(L, "requested = {} s:RefreshActiveCellViews() return table.concat(requested, ',')"));
 		Assert.Equal(700.0, Lua(L, "s.ScrollPosition = 5000 return s.ScrollPosition"));
 	}

@@ -334,6 +334,10 @@ namespace EnhancedUI.EnhancedScroller
 			view.gameObject.SetActive(false);
 			activeViews.Remove(view);
 			recycledViews.Add(view);
+			if (cellViewVisibilityChanged != null)
+			{
+				cellViewVisibilityChanged(view);
+			}
 		}
 
 		int DataIndexOf(int cellIndex)

@@ -36,7 +36,15 @@ namespace UnityEngine
 			}
 			foreach (UI.Graphic g in MonoBehaviour.live.OfType<UI.Graphic>().ToList())
 			{
-				if (g.verticesDirty && !g.destroyed && g.isActiveAndEnabled) g.Rebuild();
+				try
+				{
+					if (g.verticesDirty && !g.destroyed && g.isActiveAndEnabled) g.Rebuild();
+				}
+				catch (Exception e)
+				{
+					// As in Unity, a failing rebuild is logged and the frame goes on.
+					Debug.LogError(e);
+				}
 			}
 		}
 
