@@ -404,7 +404,7 @@ namespace DanielSnap
 			{
 				GoToPreviousPanel();
 			}
-			else if (along < 0f)
+			else
 			{
 				GoToNextPanel();
 			}

@@ -220,7 +220,6 @@ namespace LuaInterface
 
 		internal static object ToValue(IntPtr L, int pos, Type type)
 		{
-			Lua api = LuaState.Api(L);
 			if (type == typeof(Vector2)) return ToVector2(L, pos);
 			if (type == typeof(Color)) return ToColor(L, pos);
 			if (type == typeof(string)) return CheckString(L, pos);
