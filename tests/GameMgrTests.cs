@@ -109,11 +109,12 @@ public class GameMgrTests
 	[Fact]
 	public void DoGcForLuaCallsBackOnTheNextFrame()
 	{
-		GameMgr game = Scene.Game("function Main() end");
+		GameMgr game = Scene.Game("function Main() GcMgr.Instance:DoGcForLua(function() inMain = true end) end");
+		Assert.Null(Lua(game, "return inMain"));
 		Lua(game, "called = false GcMgr.Instance:DoGcForLua(function() called = true end) return 0");
 		Assert.Equal(false, Lua(game, "return called"));
 		EngineLoop.RunFrame();
-		Assert.Equal(true, Lua(game, "return called"));
+		Assert.Equal(true, Lua(game, "return called and inMain"));
 	}
 
 	[Fact]

@@ -31,7 +31,7 @@ namespace UnityEngine
 			{
 				foreach (Coroutine c in b.coroutines.ToList())
 				{
-					if (!b.destroyed && b.gameObject.activeInHierarchy && b.coroutines.Contains(c)) Step(b, c);
+					if (!b.destroyed && b.gameObject.activeInHierarchy && b.coroutines.Contains(c) && c.startFrame < Time.frameCount) Step(b, c);
 				}
 			}
 			foreach (UI.Graphic g in MonoBehaviour.live.OfType<UI.Graphic>().ToList())

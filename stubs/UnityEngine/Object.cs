@@ -281,6 +281,7 @@ namespace UnityEngine
 	{
 		internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
 		internal object waitingFor;
+		internal readonly int startFrame = Time.frameCount;
 	}
 
 	public class MonoBehaviour : Behaviour
@@ -327,7 +328,7 @@ namespace UnityEngine
 			base.DestroyComponent();
 		}
 
-		// Runs the routine to its first yield now, then a step each frame.
+		// Runs the routine to its first yield now, then a step in each later frame, as in Unity.
 		public Coroutine StartCoroutine(IEnumerator routine)
 		{
 			Coroutine c = new Coroutine();
