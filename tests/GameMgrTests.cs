@@ -27,6 +27,9 @@ public class GameMgrTests
 	public void RestartRunsMainInAFreshStateAndHotfixWins()
 	{
 		GameMgr game = Scene.Game("runs = (runs or 0) + 1 function Main() from = 'streaming' end");
+		new GameObject("Cell").AddComponent<EnhancedUI.EnhancedScroller.ScrollerCellView>();
+		const string Target = "UnityEngine.GameObject.Find('Cell'):GetComponent('ScrollerCellView').luaTarget";
+		Lua(game, Target + " = {} return 0");
 		Directory.CreateDirectory(Path.Combine(Application.persistentDataPath, "Lua"));
 		File.WriteAllText(Path.Combine(Application.persistentDataPath, "Lua", "Main.lua"), "runs = (runs or 0) + 1 function Main() from = 'hotfix' end");
 		Lua(game, "GameMgr.Instance:RestartLua() return 0");
@@ -34,6 +37,7 @@ public class GameMgrTests
 		EngineLoop.RunFrame();
 		Assert.Equal(1L, Lua(game, "return runs"));
 		Assert.Equal("streaming", Lua(game, "return from"));
+		Assert.Null(Lua(game, "return " + Target));
 		Lua(game, "GameMgr.Instance:SetHotfix(true) GameMgr.Instance:RestartLua() return 0");
 		EngineLoop.RunFrame();
 		Assert.Equal("hotfix", Lua(game, "return from"));

@@ -53,7 +53,7 @@ public class LuaRuntimeTests
 	{
 		LuaState L = Scene.Bound();
 		SimpleScrollSnap snap = Scene.Add<SimpleScrollSnap>("Snap", false);
-		LuaFunction setup = (LuaFunction)L.DoString("got = nil local f = function(i) got = i end return function(s) s.onPanelSelected = f return s.onPanelSelected == f end")[0];
+		LuaFunction setup = (LuaFunction)L.DoString("got = nil local f = function(i) got = i end return function(s) s.onPanelSelected = f return s.onPanelSelected == f and coroutine.wrap(function() return s.onPanelSelected == f end)() end")[0];
 		Assert.Equal(true, setup.Call(snap)[0]);
 		snap.onPanelSelected(3);
 		Assert.Equal(3L, L.DoString("return got")[0]);

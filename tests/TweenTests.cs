@@ -60,6 +60,7 @@ public class TweenTests
 	{
 		LuaState L = WithCell();
 		L.DoString("cell.luaTarget = {name = 'row'} cell.luaOnDestroyFn = function(t) destroyed = t.name end");
+		Assert.Equal("row", L.DoString("return coroutine.wrap(function() return cell.luaTarget.name end)()")[0]);
 		Object.Destroy(GameObject.Find("Cell"));
 		Assert.Equal("row", L.DoString("return destroyed")[0]);
 	}

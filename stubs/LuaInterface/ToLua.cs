@@ -152,11 +152,15 @@ namespace LuaInterface
 				case double d: api.PushNumber(d); return;
 				case Vector2 v: PushTable(api, "x", v.x, "y", v.y); return;
 				case Color c: PushTable(api, "r", c.r, "g", c.g, "b", c.b, "a", c.a); return;
-				case LuaBaseRef r: LuaState.Get(L).PushRef(r.reference); return;
+				case LuaBaseRef r:
+					// On the calling thread; a value held for another (closed) state, or released, is nil here.
+					if (r.state == LuaState.Get(L)) api.RawGetInteger(LuaRegistry.Index, r.reference);
+					else api.PushNil();
+					return;
 			}
 			LuaState state = LuaState.Get(L);
 			LuaFunction f2 = o is Delegate ? state.FunctionOf((Delegate)o) : null;
-			if (f2 != null) state.PushRef(f2.reference);
+			if (f2 != null) api.RawGetInteger(LuaRegistry.Index, f2.reference);
 			else if (o is UnityEngine.Object && (UnityEngine.Object)o == null) api.PushNil();
 			else if (ReferenceEquals(api, state.lua)) state.PushObject(o);
 			else
