@@ -160,7 +160,7 @@ namespace LuaInterface
 			}
 			LuaState state = LuaState.Get(L);
 			LuaFunction f2 = o is Delegate ? state.FunctionOf((Delegate)o) : null;
-			if (f2 != null) api.RawGetInteger(LuaRegistry.Index, f2.reference);
+			if (f2 != null) Push(L, f2);
 			else if (o is UnityEngine.Object && (UnityEngine.Object)o == null) api.PushNil();
 			else if (ReferenceEquals(api, state.lua)) state.PushObject(o);
 			else
