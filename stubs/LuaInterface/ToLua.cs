@@ -159,8 +159,8 @@ namespace LuaInterface
 					return;
 			}
 			LuaState state = LuaState.Get(L);
-			LuaFunction f2 = o is Delegate ? state.FunctionOf((Delegate)o) : null;
-			if (f2 != null) Push(L, f2);
+			LuaFunction luaFunction = state.FunctionOf(o as Delegate);
+			if (luaFunction != null) Push(L, luaFunction);
 			else if (o is UnityEngine.Object && (UnityEngine.Object)o == null) api.PushNil();
 			else if (ReferenceEquals(api, state.lua)) state.PushObject(o);
 			else
