@@ -153,10 +153,10 @@ namespace UnityEngine
 			all.Add(copy);
 			foreach (Component c in components)
 			{
-				Component cc = c.Clone();
-				cc.gameObject = copy;
-				copy.components.Add(cc);
-				map[c] = cc;
+				Component clone = c.Clone();
+				clone.gameObject = copy;
+				copy.components.Add(clone);
+				map[c] = clone;
 			}
 			copy.transform.children.Clear();
 			copy.transform.parentTransform = null;
