@@ -70,7 +70,7 @@ namespace UnityEngine
 	public class GameObject : Object
 	{
 		internal static readonly List<GameObject> all = new List<GameObject>();
-		internal readonly List<Component> components = new List<Component>();
+		internal List<Component> components = new List<Component>();
 		bool active = true;
 
 		public GameObject() : this("New Game Object") { }
@@ -148,7 +148,7 @@ namespace UnityEngine
 		internal GameObject CloneInto(Dictionary<Object, Object> map, Transform parent)
 		{
 			GameObject copy = (GameObject)MemberwiseClone();
-			typeof(GameObject).GetField("components", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(copy, new List<Component>());
+			copy.components = new List<Component>();
 			map[this] = copy;
 			all.Add(copy);
 			foreach (Component c in components)
@@ -158,7 +158,6 @@ namespace UnityEngine
 				copy.components.Add(clone);
 				map[c] = clone;
 			}
-			copy.transform.children.Clear();
 			copy.transform.parentTransform = null;
 			copy.transform.SetParent(parent);
 			foreach (RectTransform child in transform.children) child.gameObject.CloneInto(map, copy.transform);
@@ -223,7 +222,7 @@ namespace UnityEngine
 	public class Transform : Component
 	{
 		internal Transform parentTransform;
-		internal readonly List<RectTransform> children = new List<RectTransform>();
+		internal List<RectTransform> children = new List<RectTransform>();
 
 		public Transform parent
 		{
@@ -265,7 +264,7 @@ namespace UnityEngine
 		internal override Component Clone()
 		{
 			RectTransform t = (RectTransform)base.Clone();
-			typeof(Transform).GetField("children", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(t, new List<RectTransform>());
+			t.children = new List<RectTransform>();
 			return t;
 		}
 	}
