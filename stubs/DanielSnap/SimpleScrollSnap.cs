@@ -66,10 +66,15 @@ namespace DanielSnap
 
 		bool Horizontal { get { return movementAxis == MovementAxis.Horizontal; } }
 
-		// Content's position along the axis: x, or -y for a vertical snap.
+		// A point or vector along the axis: x, or -y for a vertical snap.
+		float Along(Vector2 v)
+		{
+			return Horizontal ? v.x : -v.y;
+		}
+
 		float ContentPosition
 		{
-			get { return Horizontal ? Content.anchoredPosition.x : -Content.anchoredPosition.y; }
+			get { return Along(Content.anchoredPosition); }
 			set { Content.anchoredPosition = Horizontal ? new Vector2(value, Content.anchoredPosition.y) : new Vector2(Content.anchoredPosition.x, -value); }
 		}
 
@@ -115,8 +120,7 @@ namespace DanielSnap
 
 		float PanelPosition(int i)
 		{
-			Vector2 p = Panels[i].transform.anchoredPosition;
-			return Horizontal ? p.x : -p.y;
+			return Along(Panels[i].transform.anchoredPosition);
 		}
 
 		int Nearest()
@@ -222,7 +226,7 @@ namespace DanielSnap
 			foreach (GameObject panel in Panels)
 			{
 				float extent = Horizontal ? panel.transform.rect.width : panel.transform.rect.height;
-				float centre = ContentPosition + (Horizontal ? panel.transform.anchoredPosition.x : -panel.transform.anchoredPosition.y);
+				float centre = ContentPosition + Along(panel.transform.anchoredPosition);
 				panel.SetActive(Mathf.Abs(centre) < (view + extent) / 2f);
 			}
 		}
@@ -384,13 +388,12 @@ namespace DanielSnap
 
 		float DragDistance(PointerEventData eventData)
 		{
-			Vector2 delta = eventData.position - dragStart;
-			return Horizontal ? delta.x : -delta.y;
+			return Along(eventData.position - dragStart);
 		}
 
 		public void AddVelocity(Vector2 velocity)
 		{
-			float along = Horizontal ? velocity.x : -velocity.y;
+			float along = Along(velocity);
 			if (along == 0f)
 			{
 				return;
