@@ -90,19 +90,19 @@ namespace EnhancedUI.EnhancedScroller
 				case TweenType.easeInOutSine: return (1f - Mathf.Cos(t * Mathf.PI)) / 2f;
 				case TweenType.easeInExpo: return t <= 0f ? 0f : Mathf.Pow(2f, 10f * (t - 1f));
 				case TweenType.easeOutExpo: return t >= 1f ? 1f : 1f - Mathf.Pow(2f, -10f * t);
-				case TweenType.easeInOutExpo: return t < 0.5f ? Ease(TweenType.easeInExpo, t * 2f) / 2f : 0.5f + Ease(TweenType.easeOutExpo, t * 2f - 1f) / 2f;
+				case TweenType.easeInOutExpo: return InThenOut(TweenType.easeInExpo, TweenType.easeOutExpo, t);
 				case TweenType.easeInCirc: return 1f - Mathf.Sqrt(1f - t * t);
 				case TweenType.easeOutCirc: return Mathf.Sqrt(1f - (1f - t) * (1f - t));
-				case TweenType.easeInOutCirc: return t < 0.5f ? Ease(TweenType.easeInCirc, t * 2f) / 2f : 0.5f + Ease(TweenType.easeOutCirc, t * 2f - 1f) / 2f;
+				case TweenType.easeInOutCirc: return InThenOut(TweenType.easeInCirc, TweenType.easeOutCirc, t);
 				case TweenType.easeInBounce: return 1f - Bounce(1f - t);
 				case TweenType.easeOutBounce: return Bounce(t);
-				case TweenType.easeInOutBounce: return t < 0.5f ? (1f - Bounce(1f - t * 2f)) / 2f : 0.5f + Bounce(t * 2f - 1f) / 2f;
+				case TweenType.easeInOutBounce: return InThenOut(TweenType.easeInBounce, TweenType.easeOutBounce, t);
 				case TweenType.easeInBack: return t * t * (2.70158f * t - 1.70158f);
 				case TweenType.easeOutBack: return 1f - Ease(TweenType.easeInBack, 1f - t);
-				case TweenType.easeInOutBack: return t < 0.5f ? Ease(TweenType.easeInBack, t * 2f) / 2f : 0.5f + Ease(TweenType.easeOutBack, t * 2f - 1f) / 2f;
+				case TweenType.easeInOutBack: return InThenOut(TweenType.easeInBack, TweenType.easeOutBack, t);
 				case TweenType.easeInElastic: return t <= 0f || t >= 1f ? t : -Mathf.Pow(2f, 10f * (t - 1f)) * Mathf.Sin((t - 1.075f) * 2f * Mathf.PI / 0.3f);
 				case TweenType.easeOutElastic: return 1f - Ease(TweenType.easeInElastic, 1f - t);
-				case TweenType.easeInOutElastic: return t < 0.5f ? Ease(TweenType.easeInElastic, t * 2f) / 2f : 0.5f + Ease(TweenType.easeOutElastic, t * 2f - 1f) / 2f;
+				case TweenType.easeInOutElastic: return InThenOut(TweenType.easeInElastic, TweenType.easeOutElastic, t);
 				default: return t;
 			}
 		}
@@ -115,6 +115,12 @@ namespace EnhancedUI.EnhancedScroller
 		static float InOut(int power, float t)
 		{
 			return t < 0.5f ? In(power, t * 2f) / 2f : 1f - In(power, (1f - t) * 2f) / 2f;
+		}
+
+		// The first half eases in, the second half eases out, each over half the range.
+		static float InThenOut(TweenType easeIn, TweenType easeOut, float t)
+		{
+			return t < 0.5f ? Ease(easeIn, t * 2f) / 2f : 0.5f + Ease(easeOut, t * 2f - 1f) / 2f;
 		}
 
 		static float Bounce(float t)
