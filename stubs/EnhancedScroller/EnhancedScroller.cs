@@ -541,10 +541,7 @@ namespace EnhancedUI.EnhancedScroller
 		{
 			dragging = false;
 			ScrollPosition = _scrollPosition;
-			if (snapping)
-			{
-				Snap();
-			}
+			Snap();
 		}
 	}
 }
